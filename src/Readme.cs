@@ -8,10 +8,10 @@ public class Readme : ScriptableObject
     public Section[] sections;
     public bool loadedLayout;
 
-/// <summary>
-/// Serializable so Unity stores the sections array inside the asset.
-/// </summary>
-[Serializable]
+    /// <summary>
+    /// Serializable so Unity stores the sections array inside the asset.
+    /// </summary>
+    [Serializable]
     public class Section
     {
         public string heading, text, linkText, url;
