@@ -32,7 +32,7 @@ public class CopyConvAITranscriptToClipboard : MonoBehaviour
         }
 
         s_Instance = this;
-        
+
         m_CopyButton.onClick.AddListener(Copy);
         m_CopyButton.gameObject.SetActive(false);
     }
